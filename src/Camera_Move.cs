@@ -4,7 +4,7 @@ public class Camera_Move : MonoBehaviour {
 	public Transform Target;
 	float Follow_Speed = 8f;
 	float Distance_value;
-	public float Up_Speed = -0.5f;
+	public float Up_Speed = 0.5f;
 
 	public bool Revival;
 	public static Camera_Move me;
@@ -27,7 +27,7 @@ public class Camera_Move : MonoBehaviour {
 			   
 			if (Revival == false) {
 		
-				// With the default Up_Speed of -0.5, y falls by 0.5 units per second.
+				// With the default Up_Speed of 0.5, y rises by 0.5 units per second.
 				transform.position = new Vector3 (transform.position.x, transform.position.y + Time.deltaTime * Up_Speed, transform.position.z);
 			
 			} else {
